@@ -4,7 +4,6 @@ namespace CSReprojection
     using Bentley.MstnPlatformNET;
     using Bentley.DgnPlatformNET;
     using Bentley.DgnPlatformNET.Elements;
-    using Bentley.DgnPlatform.MstnCAPI;
     using Bentley.GeometryNET;
     using System.Windows.Forms;
     using ProjNet.CoordinateSystems;

@@ -1,6 +1,5 @@
 namespace CSReprojection
 {
-    using Bentley.MicroStation;
     using Bentley.MstnPlatformNET;
     using Bentley.MstnPlatformNET.WinForms;
     using System;
@@ -44,7 +43,7 @@ namespace CSReprojection
             this.Delete.Enabled = false;
             // CodeBase is a file URI, so it goes through Uri.LocalPath to become a plain folder
             // path.
-            string loc = new Uri(Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase)).LocalPath;
+            string loc = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
 
             // If either the folder or the file is missing, the list stays empty and no error is
             // shown.
@@ -96,7 +95,7 @@ namespace CSReprojection
 
         private void Edit_Click(object sender, EventArgs e)
         {
-            string loc = new Uri(Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase)).LocalPath;
+            string loc = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
             XmlSerializer serializer = new XmlSerializer(typeof(UserCoordinateSystems));
             FileStream currentStream = new FileStream(loc + @"\CoordinateSystems\userCS.xml", FileMode.OpenOrCreate, FileAccess.ReadWrite);
 
@@ -127,7 +126,7 @@ namespace CSReprojection
 
         private void Delete_Click(object sender, EventArgs e)
         {
-            string loc = new Uri(Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase)).LocalPath;
+            string loc = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
             XmlSerializer serializer = new XmlSerializer(typeof(UserCoordinateSystems));
             FileStream currentStream = new FileStream(loc + @"\CoordinateSystems\userCS.xml", FileMode.OpenOrCreate, FileAccess.ReadWrite);
 

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Reflection;
 using System.Linq;
 using System.Collections.Generic;
-using Bentley.ResourceManagement;
 using System.Globalization;
 using Bentley.DgnPlatformNET.Elements;
 using Bentley.MstnPlatformNET;
@@ -174,7 +173,7 @@ namespace CSReprojection
             else
             {
                 // Create Custom CS from saved files.
-                String projectPath = new Uri(Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase)).LocalPath;
+                String projectPath = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
                 XmlSerializer deserializer = new XmlSerializer(typeof(UserCoordinateSystems));
                 // The file is looked up in a CoordinateSystems folder beside the add-in assembly.
                 // If the folder or file is missing, proCS stays null.
@@ -225,7 +224,7 @@ namespace CSReprojection
             else
             {
                 // Create Custom CS from saved files.
-                String projectPath = new Uri(Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase)).LocalPath;
+                String projectPath = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
                 XmlSerializer deserializer = new XmlSerializer(typeof(UserCoordinateSystems));
                 if (System.IO.Directory.Exists(projectPath + "\\CoordinateSystems") & System.IO.File.Exists(projectPath + "\\CoordinateSystems\\userCS.xml"))
                 {

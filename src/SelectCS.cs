@@ -23,7 +23,7 @@ namespace CSReprojection
         private void SelectCS_Load(object sender, EventArgs e)
         {
             //Load CS
-            string executionPath = new System.Uri(System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase)).LocalPath;
+            string executionPath = System.IO.Path.GetDirectoryName(new System.Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
             XmlSerializer deserializer = new XmlSerializer(typeof(UserCoordinateSystems));
             if (System.IO.Directory.Exists(executionPath + @"\CoordinateSystems") & System.IO.File.Exists(executionPath + @"\CoordinateSystems\userCS.xml"))
             {
