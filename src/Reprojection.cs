@@ -159,23 +159,25 @@ namespace CSReprojection
         private static List<DPoint3d> Stroke(Func<double, DPoint3d> pointAt, double tolerance)
         {
             List<DPoint3d> points = new List<DPoint3d> { pointAt(0) };
-            Stroke(pointAt, 0, 1, tolerance, 0, points);
+            Stroke(pointAt, 0, points[0], 1, pointAt(1), tolerance, 0, points);
             return points;
         }
 
         /// <summary>
         /// A span is halved while its chord is farther than the tolerance from the curve's points
-        /// at a quarter, a half and three quarters of it; then its end point is added.
+        /// at a quarter, a half and three quarters of it; then its end point is added. The end
+        /// points come from the caller, and the half-way point is shared by both halves.
         /// </summary>
-        private static void Stroke(Func<double, DPoint3d> pointAt, double start, double end, double tolerance, int depth, List<DPoint3d> points)
+        private static void Stroke(Func<double, DPoint3d> pointAt, double start, DPoint3d first, double end, DPoint3d last,
+            double tolerance, int depth, List<DPoint3d> points)
         {
-            DPoint3d first = pointAt(start), last = pointAt(end);
             double middle = (start + end) / 2;
-            if (depth < MaxStrokeDepth && new[] { 0.25, 0.5, 0.75 }.Any(fraction =>
-                DistanceToChord(pointAt(start + fraction * (end - start)), first, last) > tolerance))
+            DPoint3d middlePoint = pointAt(middle);
+            if (depth < MaxStrokeDepth && new[] { pointAt(start + (end - start) / 4), middlePoint, pointAt(end - (end - start) / 4) }
+                .Any(point => DistanceToChord(point, first, last) > tolerance))
             {
-                Stroke(pointAt, start, middle, tolerance, depth + 1, points);
-                Stroke(pointAt, middle, end, tolerance, depth + 1, points);
+                Stroke(pointAt, start, first, middle, middlePoint, tolerance, depth + 1, points);
+                Stroke(pointAt, middle, middlePoint, end, last, tolerance, depth + 1, points);
             }
             else
             {
