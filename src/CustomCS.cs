@@ -52,7 +52,7 @@ namespace CSReprojection
             {
                 // OpenOrCreate together with the existence check above means this call only opens
                 // an existing file here.
-                FileStream currentStream = new FileStream(loc + @"\CoordinateSystems\userCS.xml", FileMode.OpenOrCreate, FileAccess.ReadWrite);
+                FileStream currentStream = new FileStream(loc + @"\CoordinateSystems\userCS.xml", FileMode.OpenOrCreate, FileAccess.Read);
                 XmlSerializer serializer = new XmlSerializer(typeof(UserCoordinateSystems));
 
                 try
@@ -97,7 +97,7 @@ namespace CSReprojection
         {
             string loc = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
             XmlSerializer serializer = new XmlSerializer(typeof(UserCoordinateSystems));
-            FileStream currentStream = new FileStream(loc + @"\CoordinateSystems\userCS.xml", FileMode.OpenOrCreate, FileAccess.ReadWrite);
+            FileStream currentStream = new FileStream(loc + @"\CoordinateSystems\userCS.xml", FileMode.OpenOrCreate, FileAccess.Read);
 
             try
             {

@@ -73,10 +73,8 @@ namespace CSReprojection
                             elm.DeleteFromModel();
                             modifiedDgnElements.Add(reprojectedElm);
                             break;
-                        // Any element of an unlisted type is deleted and has no replacement, so it
-                        // is gone from the model after a scan.
+                        // Any element of an unlisted type is left in the model as it is.
                         default:
-                            elm.DeleteFromModel();
                             break;
                     }
                 }

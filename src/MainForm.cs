@@ -179,7 +179,7 @@ namespace CSReprojection
                 // If the folder or file is missing, proCS stays null.
                 if (System.IO.Directory.Exists(projectPath + "\\CoordinateSystems") & System.IO.File.Exists(projectPath + "\\CoordinateSystems\\userCS.xml"))
                 {
-                    FileStream fileStream = new FileStream(projectPath + "\\CoordinateSystems\\userCS.xml", FileMode.OpenOrCreate, FileAccess.ReadWrite);
+                    FileStream fileStream = new FileStream(projectPath + "\\CoordinateSystems\\userCS.xml", FileMode.OpenOrCreate, FileAccess.Read);
                     try
                     {
                         UserCoordinateSystems c = (UserCoordinateSystems)deserializer.Deserialize(fileStream);
@@ -228,7 +228,7 @@ namespace CSReprojection
                 XmlSerializer deserializer = new XmlSerializer(typeof(UserCoordinateSystems));
                 if (System.IO.Directory.Exists(projectPath + "\\CoordinateSystems") & System.IO.File.Exists(projectPath + "\\CoordinateSystems\\userCS.xml"))
                 {
-                    FileStream fileStream = new FileStream(projectPath + "\\CoordinateSystems\\userCS.xml", FileMode.OpenOrCreate, FileAccess.ReadWrite);
+                    FileStream fileStream = new FileStream(projectPath + "\\CoordinateSystems\\userCS.xml", FileMode.OpenOrCreate, FileAccess.Read);
                     try
                     {
                         UserCoordinateSystems c = (UserCoordinateSystems)deserializer.Deserialize(fileStream);

@@ -27,7 +27,7 @@ namespace CSReprojection
             XmlSerializer deserializer = new XmlSerializer(typeof(UserCoordinateSystems));
             if (System.IO.Directory.Exists(executionPath + @"\CoordinateSystems") & System.IO.File.Exists(executionPath + @"\CoordinateSystems\userCS.xml"))
             {
-                FileStream fs = new FileStream(executionPath + @"\CoordinateSystems\userCS.xml", FileMode.OpenOrCreate, FileAccess.ReadWrite);
+                FileStream fs = new FileStream(executionPath + @"\CoordinateSystems\userCS.xml", FileMode.OpenOrCreate, FileAccess.Read);
                 try
                 {                 
                     object d;

@@ -31,7 +31,11 @@ namespace CSReprojection.Tests
         {
             WriteUserCS(TM33("A"), TM33("B"));
 
-            Assert.Equal(new[] { "A", "B" }, Find<ListBox>(ShowCustomCS(), "CSList").Items.Cast<string>());
+            using (HoldUserCS())
+            {
+                Assert.Equal(new[] { "A", "B" }, Find<ListBox>(ShowCustomCS(), "CSList").Items.Cast<string>());
+                Assert.Equal(new[] { "A", "B" }, ShowSelectCS(ShowMain(), true).Nodes["Custom"].Nodes.Cast<TreeNode>().Select(node => node.Name));
+            }
         }
 
         [Fact]

@@ -66,6 +66,12 @@ namespace CSReprojection.Tests
             }
         }
 
+        /// <summary>
+        /// Holds userCS.xml open for reading only, so that it can be read but not written, as in a
+        /// folder that the user may not write to.
+        /// </summary>
+        protected static FileStream HoldUserCS() => File.Open(Path.Combine(Folder, "userCS.xml"), FileMode.Open, FileAccess.Read, FileShare.Read);
+
         protected static T Find<T>(Form form, string name) where T : Control => (T)form.Controls[name];
 
         /// <summary>

@@ -75,7 +75,7 @@ namespace CSReprojection.Tests
         }
 
         [Fact]
-        public void ReprojectReplacesEveryElementOfTheActiveModel()
+        public void ReprojectReplacesEveryHandledElementOfTheActiveModel()
         {
             Host.Open(Path.Combine(Path.GetDirectoryName(typeof(MainFormTests).Assembly.Location), "model.xml"));
             List<Element> before = Session.Instance.GetActiveDgnModel().Elements.ToList();
@@ -87,6 +87,9 @@ namespace CSReprojection.Tests
             Find<Button>(main, "Reproject").PerformClick();
 
             List<Element> after = Session.Instance.GetActiveDgnModel().Elements;
+            // The text is of no handled kind, and stays as it was; the reprojected copies follow it.
+            Assert.Same(before.Single(element => element.TypeName == "Text"), after[0]);
+            after = after.Skip(1).ToList();
             Assert.Equal(new[] { "Line", "Line String", "Shape", "Line String", "Shape", "Line String", "Complex Chain", "Complex Shape" },
                 after.Select(element => element.TypeName));
             // The same zone in the south is 10 000 000 m of northing further on, x and z unchanged.

@@ -21,17 +21,21 @@ namespace CSReprojection.Tests
             equator.FalseEasting = 0;
             equator.FalseNorthing = 1000;
             WriteUserCS(TM33("TM33"), equator);
-            MainForm main = ShowMain();
+            // Reproject only reads userCS.xml, so a file that can't be written serves as well.
+            using (HoldUserCS())
+            {
+                MainForm main = ShowMain();
 
-            // A custom system with UTM zone 33 North's parameters gives back the same coordinates.
-            DPoint3d[] points = ReprojectLine(main, "TM33", false, "UTM84-33N", true, new DPoint3d(400000, 5000000, 0), new DPoint3d(600000, 100000, 0));
-            AssertNear(new DPoint3d(400000, 5000000, 0), points[0], 0.001);
-            AssertNear(new DPoint3d(600000, 100000, 0), points[1], 0.001);
+                // A custom system with UTM zone 33 North's parameters gives back the same coordinates.
+                DPoint3d[] points = ReprojectLine(main, "TM33", false, "UTM84-33N", true, new DPoint3d(400000, 5000000, 0), new DPoint3d(600000, 100000, 0));
+                AssertNear(new DPoint3d(400000, 5000000, 0), points[0], 0.001);
+                AssertNear(new DPoint3d(600000, 100000, 0), points[1], 0.001);
 
-            // On the equator at zone 33's central meridian (15 degrees east), a Transverse Mercator
-            // system on that meridian gives its false easting and false northing.
-            points = ReprojectLine(main, "UTM84-33N", true, "Equator", false, new DPoint3d(500000, 0, 0), new DPoint3d(400000, 0, 0));
-            AssertNear(new DPoint3d(0, 1000, 0), points[0], 0.001);
+                // On the equator at zone 33's central meridian (15 degrees east), a Transverse Mercator
+                // system on that meridian gives its false easting and false northing.
+                points = ReprojectLine(main, "UTM84-33N", true, "Equator", false, new DPoint3d(500000, 0, 0), new DPoint3d(400000, 0, 0));
+                AssertNear(new DPoint3d(0, 1000, 0), points[0], 0.001);
+            }
         }
 
         [Fact]
