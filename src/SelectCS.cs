@@ -30,21 +30,19 @@ namespace CSReprojection
                 FileStream fs = new FileStream(executionPath + @"\CoordinateSystems\userCS.xml", FileMode.OpenOrCreate, FileAccess.Read);
                 try
                 {                 
-                    object d;
-                    d = deserializer.Deserialize(fs);
+                    UserCoordinateSystems userCS = (UserCoordinateSystems)deserializer.Deserialize(fs);
                     fs.Close();
-                    UserCoordinateSystems users = (UserCoordinateSystems)d;
-                    var ltgi = users.userCSDataList.Count;
-                    TreeNode[] tna = new TreeNode[ltgi];
-                    for (int i = 0; i < ltgi; i++)
+                    var count = userCS.userCSDataList.Count;
+                    TreeNode[] nodes = new TreeNode[count];
+                    for (int i = 0; i < count; i++)
                     {
-                        TreeNode test = new TreeNode(users.userCSDataList[i].Name);
+                        TreeNode node = new TreeNode(userCS.userCSDataList[i].Name);
                         // The node Name is what FillCS receives, so custom entries are keyed by
                         // their XML Name; duplicate names give duplicate keys.
-                        test.Name = users.userCSDataList[i].Name;
-                        tna[i] = test;
+                        node.Name = userCS.userCSDataList[i].Name;
+                        nodes[i] = node;
                     }
-                    treeView.Nodes["Custom"].Nodes.AddRange(tna);
+                    treeView.Nodes["Custom"].Nodes.AddRange(nodes);
                 }
                 catch
                 {
@@ -67,10 +65,10 @@ namespace CSReprojection
         {
             // Group nodes (UTM84, North, South, Custom) can never be selected, so Ok is enabled
             // only once a real coordinate system is picked.
-            e.Cancel = UnnecessaryNode(e.Node);
+            e.Cancel = IsGroupNode(e.Node);
         }
 
-        public bool UnnecessaryNode(TreeNode node)
+        public bool IsGroupNode(TreeNode node)
         {
             if (node.Name == "UTM84" || node.Name == "North" || node.Name == "South" || node.Name == "Custom")
             {
@@ -97,19 +95,19 @@ namespace CSReprojection
 
         private void Ok_Click(object sender, EventArgs e)
         {
-            bool isNorth = false;
-            // Custom nodes have parent "Custom", so only UTM zones get isNorth = true here,
-            // southern ones included; the zone letter in the name is what distinguishes N from S.
+            bool isUTM = false;
+            // Custom nodes have parent "Custom", so only UTM zones, northern and southern, get
+            // isUTM = true here; the zone letter in the name is what distinguishes N from S.
             if (treeView.SelectedNode.Parent.Name == "North" || treeView.SelectedNode.Parent.Name == "South")
             {
-                isNorth = true;
+                isUTM = true;
             }
 
             MainForm owner = (MainForm)Owner;
             // The owner is cast and kept before Close(), because FillCS runs after the dialog is
             // closed and SelectedNode is still read from the closed form's tree.
             Close();
-            owner.FillCS(treeView.SelectedNode.Name, _isFrom, isNorth);
+            owner.FillCS(treeView.SelectedNode.Name, _isFrom, isUTM);
 
         }
     }
