@@ -71,14 +71,14 @@ namespace CSReprojection
 
             string folder = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath) + @"\CoordinateSystems";
             XmlSerializer serializer = new XmlSerializer(typeof(UserCoordinateSystems));
-            UserCoordinateSystems book = new UserCoordinateSystems { userCSDataList = new List<CSData>() };
+            UserCoordinateSystems userCS = new UserCoordinateSystems { userCSDataList = new List<CSData>() };
             Directory.CreateDirectory(folder);
             if (File.Exists(folder + @"\userCS.xml"))
             {
                 FileStream currentStream = new FileStream(folder + @"\userCS.xml", FileMode.OpenOrCreate, FileAccess.ReadWrite);
                 try
                 {
-                    book = (UserCoordinateSystems)serializer.Deserialize(currentStream);
+                    userCS = (UserCoordinateSystems)serializer.Deserialize(currentStream);
                     currentStream.Close();
                 }
                 catch
@@ -91,17 +91,17 @@ namespace CSReprojection
 
             if (_isEditable)
             {
-                book.userCSDataList[book.userCSDataList.FindIndex(item => item.Name == data.Name)] = data;
+                userCS.userCSDataList[userCS.userCSDataList.FindIndex(item => item.Name == data.Name)] = data;
             }
             else
             {
-                book.userCSDataList.Add(data);
+                userCS.userCSDataList.Add(data);
             }
 
-            // As in CustomCS.Delete_Click, the file is emptied and the whole book written again.
+            // As in CustomCS.Delete_Click, the file is emptied and the whole list written again.
             File.WriteAllText(folder + @"\userCS.xml", string.Empty);
             FileStream newStream = new FileStream(folder + @"\userCS.xml", FileMode.OpenOrCreate, FileAccess.ReadWrite);
-            serializer.Serialize(newStream, book);
+            serializer.Serialize(newStream, userCS);
             newStream.Close();
 
             if (!_isEditable)

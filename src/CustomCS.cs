@@ -57,10 +57,10 @@ namespace CSReprojection
 
                 try
                 {
-                    UserCoordinateSystems book = (UserCoordinateSystems)serializer.Deserialize(currentStream);
+                    UserCoordinateSystems userCS = (UserCoordinateSystems)serializer.Deserialize(currentStream);
                     // Only names are kept in the list; Edit and Delete look the full record up
                     // again by name.
-                    foreach (CSData item in book.userCSDataList)
+                    foreach (CSData item in userCS.userCSDataList)
                     {
                         this.CSList.Items.Add(item.Name);
                     }
@@ -101,9 +101,9 @@ namespace CSReprojection
 
             try
             {
-                UserCoordinateSystems book = (UserCoordinateSystems)serializer.Deserialize(currentStream);
+                UserCoordinateSystems userCS = (UserCoordinateSystems)serializer.Deserialize(currentStream);
                 currentStream.Close();
-                foreach (CSData item in book.userCSDataList)
+                foreach (CSData item in userCS.userCSDataList)
                 {
                     // Matching is by name, so when names are duplicated only the first match is
                     // edited.
@@ -132,9 +132,9 @@ namespace CSReprojection
 
             try
             {
-                UserCoordinateSystems book = (UserCoordinateSystems)serializer.Deserialize(currentStream);
+                UserCoordinateSystems userCS = (UserCoordinateSystems)serializer.Deserialize(currentStream);
                 currentStream.Close();
-                foreach (CSData item in book.userCSDataList)
+                foreach (CSData item in userCS.userCSDataList)
                 {
                     if (item.Name == this.CSList.SelectedItem.ToString())
                     {
@@ -143,15 +143,15 @@ namespace CSReprojection
                         File.WriteAllText(loc + @"\CoordinateSystems\userCS.xml", string.Empty);
                         // Removing from the list inside the foreach is fine only because the loop
                         // breaks right after this.
-                        book.userCSDataList.Remove(item);
+                        userCS.userCSDataList.Remove(item);
 
                         FileStream newStream = new FileStream(loc + @"\CoordinateSystems\userCS.xml", FileMode.OpenOrCreate, FileAccess.ReadWrite);
-                        serializer.Serialize(newStream, book);
+                        serializer.Serialize(newStream, userCS);
 
                         // The list box is rebuilt from the saved data, so it shows what is now in
                         // the file.
                         this.CSList.Items.Clear();
-                        foreach (CSData itm in book.userCSDataList)
+                        foreach (CSData itm in userCS.userCSDataList)
                         {
                             this.CSList.Items.Add(itm.Name);
                         }

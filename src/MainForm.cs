@@ -182,11 +182,11 @@ namespace CSReprojection
                     FileStream fileStream = new FileStream(projectPath + "\\CoordinateSystems\\userCS.xml", FileMode.OpenOrCreate, FileAccess.Read);
                     try
                     {
-                        UserCoordinateSystems c = (UserCoordinateSystems)deserializer.Deserialize(fileStream);
+                        UserCoordinateSystems userCS = (UserCoordinateSystems)deserializer.Deserialize(fileStream);
                         // The stream is closed before the lookup, and the catch closes it on
                         // failure.
                         fileStream.Close();
-                        foreach (CSData data in c.userCSDataList)
+                        foreach (CSData data in userCS.userCSDataList)
                         {
                             // If no saved entry has this name, proCS stays null.
                             if (data.Name == text_From.Text)
@@ -231,9 +231,9 @@ namespace CSReprojection
                     FileStream fileStream = new FileStream(projectPath + "\\CoordinateSystems\\userCS.xml", FileMode.OpenOrCreate, FileAccess.Read);
                     try
                     {
-                        UserCoordinateSystems c = (UserCoordinateSystems)deserializer.Deserialize(fileStream);
+                        UserCoordinateSystems userCS = (UserCoordinateSystems)deserializer.Deserialize(fileStream);
                         fileStream.Close();
-                        foreach (CSData data in c.userCSDataList)
+                        foreach (CSData data in userCS.userCSDataList)
                         {
                             if (data.Name == text_To.Text)
                             {
