@@ -35,7 +35,7 @@ namespace CSReprojection
         {
             MainForm main = new MainForm();
             main.Name = "CSReprojection";
-            (main).AttachAsTopLevelForm(s_addin, true);
+            main.AttachAsTopLevelForm(s_addin, true);
             main.Show();
             return 0;
         }

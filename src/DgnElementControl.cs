@@ -27,9 +27,8 @@ namespace CSReprojection
                 while (iter.MoveNext())
                 {
                     Element elm = iter.Current;
-                    string type = elm.TypeName;
                     Element reprojectedElm;
-                    switch (type)
+                    switch (elm.TypeName)
                     {
                         case "Line":
                             reprojectedElm = Reprojection.ReprojectLine(elm, tolerance, is3D, csSource, csTarget);

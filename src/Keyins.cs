@@ -17,7 +17,7 @@ namespace CSReprojection
                 // FormIsOpened looks for this Name, so it has to stay the same as the string there
                 // and in the add-in's Run.
                 main.Name = "CSReprojection";
-                (main).AttachAsTopLevelForm(CSReprojection.myAddin, true);
+                main.AttachAsTopLevelForm(CSReprojection.myAddin, true);
                 main.Show();
             }
         }

@@ -135,7 +135,6 @@ namespace CSReprojection
             String decSeparator = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
             ProjectedCoordinateSystem proCS = null;
             ProjectedCoordinateSystem proToCS = null;
-            CSData cSData = new CSData();
 
             Tolerance.Text = Tolerance.Text.Replace(",", decSeparator);
             Tolerance.Text = Tolerance.Text.Replace(".", decSeparator);
